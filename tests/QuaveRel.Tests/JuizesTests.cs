@@ -66,7 +66,7 @@ namespace QuaveRel.Tests
                 Envia("Abre Atleta|1");
                 janela.Clica("lblExercicio1");
                 Assert.Equal(Color.Gray, janela.Campo<Control>("lblQOE1").BackColor);
-                Assert.Equal("    - pernas juntas\n    - braços abertos", janela.Texto("lblRegrasExecucao"));
+                Assert.Equal(new[] { "    - braços abertos", "    - pernas juntas" }, janela.Texto("lblRegrasExecucao").Split('\n').OrderBy(linha => linha));
                 Assert.Equal("    - aterra num pé", janela.Texto("lblCriteriosExito"));
                 Assert.Equal("    - altura", janela.Texto("lblCriteriosBonificacao"));
                 Assert.True(new[] { "btnmenos2", "btnmenos1", "btn0", "btnmais1", "btnmais2" }.All(janela.Visivel));
