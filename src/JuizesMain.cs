@@ -370,7 +370,7 @@ namespace QuaveRel
                 if (numExercicios <= Convert.ToInt32(exercicioSelecionado)) return;
                 exercicioSelecionado = (Convert.ToInt32(exercicioSelecionado) + 1).ToString();
 
-                mudaexercicio(exercicioSelecionado.ToString());
+                mudaexercicio(labelExercicios[exercicioSelecionado].Text);
 
             }
             catch (Exception ex) { }

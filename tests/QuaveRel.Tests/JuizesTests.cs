@@ -239,5 +239,17 @@ namespace QuaveRel.Tests
                 Assert.True(janela.Visible);
             });
         }
+        [Fact]
+        public void QoeAntesDaTransicaoPassaParaElaSoComMenosDoisEZero()
+        {
+            Corre(janela =>
+            {
+                Envia("Abre Atleta|1");
+                janela.Clica("lblExercicio2");
+                janela.Clica("btn0");
+                Assert.Equal(Color.Gray, janela.Campo<Control>("lblQOE3").BackColor);
+                Assert.Equal(new[] { true, false, true, false, false }, new[] { "btnmenos2", "btnmenos1", "btn0", "btnmais1", "btnmais2" }.Select(janela.Visivel));
+            });
+        }
     }
 }
