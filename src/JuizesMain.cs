@@ -120,6 +120,8 @@ namespace QuaveRel
                 lblExercicio5.Enabled = false;
                 lblExercicio6.Enabled = false;
 
+                foreach (Label lbl in labelExercicios.Values) lbl.ForeColor = Color.Black;
+
                 if (numExercicios >= 1)
                 {
                     lblExercicio1.Text = dt.Rows[0]["exercicioNome"].ToString();

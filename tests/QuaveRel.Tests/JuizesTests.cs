@@ -55,6 +55,9 @@ namespace QuaveRel.Tests
                 Assert.Equal("Passos (-0.2)", janela.Texto("lblExercicio2"));
                 Assert.Equal("0.2", janela.Texto("lblPenalizacao"));
                 Assert.Equal("", janela.Texto("lblMedia"));
+                Envia("Abre Atleta|1");
+                Assert.Equal("Pirueta", janela.Texto("lblExercicio2"));
+                Assert.Equal(Color.Black, janela.Campo<Control>("lblExercicio2").ForeColor);
             });
         }
 
