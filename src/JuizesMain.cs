@@ -694,7 +694,7 @@ namespace QuaveRel
 
             foreach(string q in qoes.Values)
             {
-                if (q == "+1") maisum = true;
+                if (q == "+1" || q == "1") maisum = true;
                 if (q == "-2") menosdois = true;
             }
 

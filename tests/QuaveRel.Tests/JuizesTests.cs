@@ -154,16 +154,19 @@ namespace QuaveRel.Tests
         {
             Corre(janela =>
             {
-                Sql("update resultados set resultadoJ1=if(resultadoExercicioID=1, -1, 0) where resultadoInscricaoID=1");
+                Sql("update resultados set resultadoJ1=elt(resultadoExercicioID, -2, 1, 0) where resultadoInscricaoID=1");
                 Envia("Abre Nivel|1");
                 Envia("Abrir Nota|J2|1");
                 Assert.Equal("", janela.Texto("lblAtletaNome"));
                 Envia("Abrir Nota|J1|1");
                 Assert.Equal("Ana - Clube X", janela.Texto("lblAtletaNome"));
-                Assert.Equal("-1", janela.Texto("lblQOE1"));
+                Assert.Equal("-2", janela.Texto("lblQOE1"));
+                Assert.Equal("+1", janela.Texto("lblQOE2"));
                 Assert.True(janela.Visivel("tlpQOES"));
                 Assert.Equal("4.9", janela.Texto("lblMedia"));
                 Assert.True(janela.Visivel("btnFecharNota"));
+                janela.Clica("btnFecharNota");
+                Assert.Contains(Vistas, v => v.Contains("Atenção que tem um -2 com um +1"));
             });
         }
 
