@@ -309,7 +309,7 @@ namespace QuaveRel
             catch (Exception ex) { lblRegrasExecucao.Text = ""; }
 
             // A transition row only allows -2 and 0, so -1, +1 and +2 are hidden.
-            if (exercicio == "Transição")
+            if (exercicio.Contains("Transição"))
             {
                 btnmenos1.Visible = false;
                 btnmais1.Visible = false;

@@ -199,11 +199,13 @@ namespace QuaveRel.Tests
         {
             Corre(janela =>
             {
-                Envia("Abre Nivel|1");
+                Envia("Abre Atleta|1");
                 Envia("Precedente|2");
                 Assert.Equal("Pirueta ------- Transição", janela.Texto("lblExercicio3"));
                 Envia("Precedente|1");
                 Assert.Equal("Salto ------- Transição", janela.Texto("lblExercicio3"));
+                janela.Clica("lblExercicio3");
+                Assert.Equal(new[] { true, false, true, false, false }, new[] { "btnmenos2", "btnmenos1", "btn0", "btnmais1", "btnmais2" }.Select(janela.Visivel));
             });
         }
 
