@@ -33,10 +33,11 @@ namespace QuaveRel
         {
             
             DataTable dt = new DataTable();
+            MySqlConnection conn = null;
 
             try
             {
-                MySqlConnection conn = new MySqlConnection(DataSource);
+                conn = new MySqlConnection(DataSource);
                 conn.Open();
                 MySqlCommand _SQLCom = conn.CreateCommand();
                 _SQLCom.CommandText = sql;
@@ -52,6 +53,11 @@ namespace QuaveRel
             {
                 throw new Exception(ex.Message);
             }
+            finally
+            {
+                // Also on a failed query, so the connection goes back to the pool.
+                if (conn != null) conn.Close();
+            }
 
             return dt;
         }
@@ -59,28 +65,42 @@ namespace QuaveRel
         public int ExecuteNonQuery(String sql)
         {
             MySqlConnection conn = new MySqlConnection(DataSource);
-            conn.Open();
-            MySqlCommand _SQLCom = conn.CreateCommand();
-            _SQLCom.CommandText = sql;
+            try
+            {
+                conn.Open();
+                MySqlCommand _SQLCom = conn.CreateCommand();
+                _SQLCom.CommandText = sql;
 
-            int iRowAffected = _SQLCom.ExecuteNonQuery();
-            conn.Close();
+                int iRowAffected = _SQLCom.ExecuteNonQuery();
+                conn.Close();
 
-            return iRowAffected;
+                return iRowAffected;
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         private int ExecuteNonQuery(String sql, List<MySqlParameter> parameters)
         {
             MySqlConnection conn = new MySqlConnection(DataSource);
-            conn.Open();
-            MySqlCommand _SQLCom = conn.CreateCommand();
-            _SQLCom.CommandText = sql;
-            _SQLCom.Parameters.AddRange(parameters.ToArray());
+            try
+            {
+                conn.Open();
+                MySqlCommand _SQLCom = conn.CreateCommand();
+                _SQLCom.CommandText = sql;
+                _SQLCom.Parameters.AddRange(parameters.ToArray());
 
-            int iRowAffected = _SQLCom.ExecuteNonQuery();
-            conn.Close();
+                int iRowAffected = _SQLCom.ExecuteNonQuery();
+                conn.Close();
 
-            return iRowAffected;
+                return iRowAffected;
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public Boolean Insert(String tableName, Dictionary<String, String> data)
@@ -122,7 +142,7 @@ namespace QuaveRel
                 foreach (KeyValuePair<String, String> val in data)
                 {
                     vals += String.Format(" {0} = @p{1},", val.Key.ToString(), index);
-                    parameters.Add(new MySqlParameter("@p" + index, val.Value.ToString()));
+                    parameters.Add(new MySqlParameter("@p" + index, val.Value ?? ""));
                     index++;
                 }
                 vals = vals.Substring(0, vals.Length - 1);

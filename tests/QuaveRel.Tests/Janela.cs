@@ -112,6 +112,12 @@ insert into resultados(resultadoInscricaoID,resultadoExercicioID) values (1,1),(
             }
         }
 
+        /// <summary>The connections that the user holds open on the server, idle ones in the pool included.</summary>
+        public static object Conexoes()
+        {
+            return Sql("select count(*) from information_schema.processlist where user=@p0", User);
+        }
+
         /// <summary>
         /// The admin's part: inserts the message and pumps until J1 acknowledges it, which must set
         /// mensagemokJ1 and leave J2's and J3's at 0.
