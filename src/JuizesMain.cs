@@ -571,8 +571,9 @@ namespace QuaveRel
                 // Acknowledged before the modal dialog opens: the timer keeps ticking while it is
                 // shown, and an unacknowledged message would open the dialog again.
                 db.Update("mensagens", new Dictionary<string, string>() { { "mensagemok" + name, "1" } }, "mensagemID=" + sqlValor(id));
-                // Expects the mark in "d.d" form: "5.3" passes "5" and "3".
-                new frmMostraNota(lblMedia.Text[0].ToString(), lblMedia.Text[2].ToString()).ShowDialog();
+                // Expects the mark in "d.d" form: "5.3" passes "5" and "3"; no dialog while the
+                // mark is not complete and its label is empty.
+                if (lblMedia.Text != "") new frmMostraNota(lblMedia.Text[0].ToString(), lblMedia.Text[2].ToString()).ShowDialog();
             }
             else if (txt.StartsWith("Mostra Mensagem|"))
             {
@@ -672,8 +673,8 @@ namespace QuaveRel
                 (sender as Label).Text.ToString();
                 limpa_click_exercicios();
                 (sender as Label).BackColor = Color.Gray;
-                lblRegrasExecucao.Text = regrasExecucao[exercicioSelecionado];
-                lblCriteriosExito.Text = criteriosExito[exercicioSelecionado];
+                lblRegrasExecucao.Text = regrasExecucao.ContainsKey(exercicioSelecionado) ? regrasExecucao[exercicioSelecionado] : "";
+                lblCriteriosExito.Text = criteriosExito.ContainsKey(exercicioSelecionado) ? criteriosExito[exercicioSelecionado] : "";
             }
             catch (Exception ex) { }
         }
@@ -724,7 +725,7 @@ namespace QuaveRel
 
         private void btnMostrar_Click(object sender, EventArgs e)
         {
-            new frmMostraNota(lblMedia.Text[0].ToString(), lblMedia.Text[2].ToString()).ShowDialog();
+            if (lblMedia.Text != "") new frmMostraNota(lblMedia.Text[0].ToString(), lblMedia.Text[2].ToString()).ShowDialog();
         }
 
         void change_theme()

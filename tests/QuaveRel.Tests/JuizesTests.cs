@@ -194,6 +194,10 @@ namespace QuaveRel.Tests
         {
             Corre(janela =>
             {
+                Envia("Abre Atleta|1");
+                Envia("Mostra Nota");
+                Espera(1000);
+                Assert.Empty(Vistas);
                 Sql("update resultados set resultadoJ1=1 where resultadoInscricaoID=1");
                 Envia("Abre Atleta|1");
                 Envia("Mostra Nota");
