@@ -112,10 +112,27 @@ insert into resultados(resultadoInscricaoID,resultadoExercicioID) values (1,1),(
             }
         }
 
-        /// <summary>The connections that the user holds open on the server, idle ones in the pool included.</summary>
-        public static object Conexoes()
+        /// <summary>
+        /// Breaks the schema with one statement, runs the steps that then fail, checks that the user
+        /// holds no more connections open on the server than before (idle ones in the pool
+        /// included), and mends the schema.
+        /// </summary>
+        public static void SemLigacoesPerdidas(string estraga, string repoe, Action passos)
         {
-            return Sql("select count(*) from information_schema.processlist where user=@p0", User);
+            const string conexoes = "select count(*) from information_schema.processlist where user=@p0";
+            // Connections dropped by an earlier step are collected first, so that their closing
+            // does not hide the ones these steps drop.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Espera(300);
+            object antes = Sql(conexoes, User);
+            Sql(estraga);
+            try
+            {
+                passos();
+                Assert.Equal(antes, Sql(conexoes, User));
+            }
+            finally { Sql(repoe); }
         }
 
         /// <summary>

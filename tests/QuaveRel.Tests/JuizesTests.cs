@@ -37,15 +37,11 @@ namespace QuaveRel.Tests
                 Assert.Equal("    - regra do nível B", janela.Texto("lblRegrasExecucao"));
                 Assert.Equal("", janela.Texto("lblCriteriosExito"));
                 // A failed query gives its connection back: three failed opens leave no more open.
-                object antes = Conexoes();
-                Sql("rename table criteriosBonificacao to semBonificacao");
-                try
+                SemLigacoesPerdidas("rename table criteriosBonificacao to semBonificacao", "rename table semBonificacao to criteriosBonificacao", () =>
                 {
                     Resposta = DialogResult.No;
                     for (int i = 0; i < 3; i++) Envia("Abre Nivel|1");
-                    Assert.Equal(antes, Conexoes());
-                }
-                finally { Sql("rename table semBonificacao to criteriosBonificacao"); }
+                });
             });
         }
 
@@ -115,14 +111,10 @@ namespace QuaveRel.Tests
                 Assert.Equal("5.2", janela.Texto("lblMedia"));
                 Assert.True(janela.Visivel("btnFecharNota"));
                 // A failed write gives its connection back: three failed QOEs leave no more open.
-                object antes = Conexoes();
-                Sql("alter table resultados rename column resultadoJ1 to semJ1");
-                try
+                SemLigacoesPerdidas("alter table resultados rename column resultadoJ1 to semJ1", "alter table resultados rename column semJ1 to resultadoJ1", () =>
                 {
                     for (int i = 0; i < 3; i++) janela.Clica("btnmenos2");
-                    Assert.Equal(antes, Conexoes());
-                }
-                finally { Sql("alter table resultados rename column semJ1 to resultadoJ1"); }
+                });
             });
         }
 
