@@ -98,7 +98,7 @@ namespace QuaveRel
             this.btnBD.TabIndex = 0;
             this.btnBD.Text = "BD";
             this.btnBD.UseVisualStyleBackColor = true;
-            this.btnBD.Click += new System.EventHandler(this.button4_Click);
+            this.btnBD.Click += new System.EventHandler(this.btnBD_Click);
             // 
             // panel1
             // 
@@ -517,7 +517,7 @@ namespace QuaveRel
             this.lblQOE6.Tag = "6";
             this.lblQOE6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblQOE6.TextChanged += new System.EventHandler(this.qoe_lista_change);
-            this.lblQOE6.Click += new System.EventHandler(this.lblQOE7_Click);
+            this.lblQOE6.Click += new System.EventHandler(this.lblQOE_Click);
             // 
             // lblExercicio6
             // 
@@ -546,7 +546,7 @@ namespace QuaveRel
             this.lblQOE5.Tag = "5";
             this.lblQOE5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblQOE5.TextChanged += new System.EventHandler(this.qoe_lista_change);
-            this.lblQOE5.Click += new System.EventHandler(this.lblQOE7_Click);
+            this.lblQOE5.Click += new System.EventHandler(this.lblQOE_Click);
             // 
             // lblExercicio5
             // 
@@ -575,7 +575,7 @@ namespace QuaveRel
             this.lblQOE4.Tag = "4";
             this.lblQOE4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblQOE4.TextChanged += new System.EventHandler(this.qoe_lista_change);
-            this.lblQOE4.Click += new System.EventHandler(this.lblQOE7_Click);
+            this.lblQOE4.Click += new System.EventHandler(this.lblQOE_Click);
             // 
             // lblExercicio4
             // 
@@ -604,7 +604,7 @@ namespace QuaveRel
             this.lblQOE3.Tag = "3";
             this.lblQOE3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblQOE3.TextChanged += new System.EventHandler(this.qoe_lista_change);
-            this.lblQOE3.Click += new System.EventHandler(this.lblQOE7_Click);
+            this.lblQOE3.Click += new System.EventHandler(this.lblQOE_Click);
             // 
             // lblExercicio3
             // 
@@ -633,7 +633,7 @@ namespace QuaveRel
             this.lblQOE2.Tag = "2";
             this.lblQOE2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblQOE2.TextChanged += new System.EventHandler(this.qoe_lista_change);
-            this.lblQOE2.Click += new System.EventHandler(this.lblQOE7_Click);
+            this.lblQOE2.Click += new System.EventHandler(this.lblQOE_Click);
             // 
             // lblExercicio2
             // 
@@ -662,7 +662,7 @@ namespace QuaveRel
             this.lblQOE1.Tag = "1";
             this.lblQOE1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblQOE1.TextChanged += new System.EventHandler(this.qoe_lista_change);
-            this.lblQOE1.Click += new System.EventHandler(this.lblQOE7_Click);
+            this.lblQOE1.Click += new System.EventHandler(this.lblQOE_Click);
             // 
             // label3
             // 
@@ -730,7 +730,7 @@ namespace QuaveRel
             this.Text = "TORNEVIO Testes Juízes v1.0.0.0";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.JuizesMain_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.JuizesMain_Load);
             this.panel1.ResumeLayout(false);
             this.tableLayoutPanel5.ResumeLayout(false);
             this.panel3.ResumeLayout(false);

@@ -61,7 +61,7 @@ namespace QuaveRel
             return valor == null ? "" : "'" + MySqlHelper.EscapeString(valor) + "'";
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void JuizesMain_Load(object sender, EventArgs e)
         {
             // name[1] is read as the judge's digit here and in popula_qoes, so name must have at
             // least two characters.
@@ -460,7 +460,7 @@ namespace QuaveRel
             if ((sender as Label).Text == "+1" || (sender as Label).Text == "1") (sender as Label).ForeColor = Color.Green;
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btnBD_Click(object sender, EventArgs e)
         {
         }
 
@@ -665,7 +665,7 @@ namespace QuaveRel
         /// Wired to the QOE cells 1 to 6; it selects that exercise and shows its execution rules
         /// and success criteria.
         /// </summary>
-        private void lblQOE7_Click(object sender, EventArgs e)
+        private void lblQOE_Click(object sender, EventArgs e)
         {
               try
             {
