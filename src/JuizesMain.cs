@@ -190,7 +190,7 @@ namespace QuaveRel
             }
             catch (Exception ex)
             {
-                MessageBox.Show("The following error has occurred:\n\n" + ex.Message.ToString() + "\n\n");
+                MessageBox.Show("The following error has occurred:\n\n" + ex.Message + "\n\n");
                 // Close() raises FormClosing, which asks for confirmation; if the judge answers No
                 // the form stays open and the following blocks still run.
                 Close();
@@ -214,7 +214,7 @@ namespace QuaveRel
             }
             catch (Exception ex)
             {
-                MessageBox.Show("The following error has occurred:\n\n" + ex.Message.ToString() + "\n\n");
+                MessageBox.Show("The following error has occurred:\n\n" + ex.Message + "\n\n");
                 Close();
             }
 
@@ -234,7 +234,7 @@ namespace QuaveRel
             }
             catch (Exception ex)
             {
-                MessageBox.Show("The following error has occurred:\n\n" + ex.Message.ToString() + "\n\n");
+                MessageBox.Show("The following error has occurred:\n\n" + ex.Message + "\n\n");
                 Close();
             }
 
@@ -254,7 +254,7 @@ namespace QuaveRel
             }
             catch (Exception ex)
             {
-                MessageBox.Show("The following error has occurred:\n\n" + ex.Message.ToString() + "\n\n");
+                MessageBox.Show("The following error has occurred:\n\n" + ex.Message + "\n\n");
                 Close();
             }
         }
@@ -330,7 +330,7 @@ namespace QuaveRel
             {
                 // Tag holds the exercise number set in the designer, "1" to "6".
                 exercicioSelecionado = (sender as Label).Tag.ToString();
-                mudaexercicio((sender as Label).Text.ToString());
+                mudaexercicio((sender as Label).Text);
             }
             catch(Exception ex) { }
         }
@@ -350,15 +350,15 @@ namespace QuaveRel
             {
                 // Stores the button text as is ("-2", "-1", "0", "+1", "+2"); update_qoe_lista
                 // parses it with Convert.ToInt32, which accepts the leading sign.
-                qoes[exercicioSelecionado] = (sender as Button).Text.ToString();
+                qoes[exercicioSelecionado] = (sender as Button).Text;
                 try {
                     MySQLDatabase db = new MySQLDatabase(DBHost, DBUser, DBPass, DBNum);
                     // Writes to column "resultado" + name, while popula_qoes reads "resultadoJ" +
                     // name[1]; the two agree only when name is "J" followed by one digit.
                     db.Update("resultados",
-                        new Dictionary<string, string>() { { "resultado" + name, (sender as Button).Text.ToString() } },
+                        new Dictionary<string, string>() { { "resultado" + name, (sender as Button).Text } },
                         "resultadoInscricaoID=" + sqlValor(inscricaoID) + " and resultadoExercicioID=" + sqlValor(IDsExercicios[exercicioSelecionado]));
-                    lblLog.Text = "QOE do Elemento (" + exercicioSelecionado + ") atualizado para (" + (sender as Button).Text.ToString() + ")";
+                    lblLog.Text = "QOE do Elemento (" + exercicioSelecionado + ") atualizado para (" + (sender as Button).Text + ")";
                 }
                 catch (Exception ex) { MessageBox.Show(ex.Message); }
             }
@@ -405,19 +405,19 @@ namespace QuaveRel
                 // Mark = 5.0 + sum of QOEs / 10 - sum of penalties / 10, rounded to one decimal.
                 // Example: QOEs summing to 3 with penalties "2" and "1" give 5.0 + 0.3 - 0.3 =
                 // 5.0.
-                if (Math.Round((Convert.ToDecimal(5.0 + ((double)n / 10)) - penalizacoes.Values.Sum(x => (decimal)Convert.ToDecimal(x)) / 10), 1) == 5) lblMedia.Text = "5.0";
-                else lblMedia.Text = Math.Round((Convert.ToDecimal(5.0 + ((double)n / 10)) - penalizacoes.Values.Sum(x => (decimal)Convert.ToDecimal(x)) / 10), 1).ToString("0.0");
+                if (Math.Round((Convert.ToDecimal(5.0 + ((double)n / 10)) - penalizacoes.Values.Sum(x => Convert.ToDecimal(x)) / 10), 1) == 5) lblMedia.Text = "5.0";
+                else lblMedia.Text = Math.Round((Convert.ToDecimal(5.0 + ((double)n / 10)) - penalizacoes.Values.Sum(x => Convert.ToDecimal(x)) / 10), 1).ToString("0.0");
             }
             // The colour is set on every call, also from a partial sum while the mark is still
             // hidden: 5.0 or more is green, below is red.
-            if (Math.Round((Convert.ToDecimal(5.0 + ((double)n / 10)) - penalizacoes.Values.Sum(x => (decimal)Convert.ToDecimal(x)) / 10), 1) >= 5)
+            if (Math.Round((Convert.ToDecimal(5.0 + ((double)n / 10)) - penalizacoes.Values.Sum(x => Convert.ToDecimal(x)) / 10), 1) >= 5)
                 lblMedia.ForeColor = Color.DarkGreen;
             else lblMedia.ForeColor = Color.DarkRed;
 
             // The close button appears only when no QOE is empty and the mark has not already been
             // closed.
             bool toggle = true;
-            foreach(string q in qoes.Values.ToList())
+            foreach(string q in qoes.Values)
             {
                 if (q == "") toggle = false;
             }
@@ -446,7 +446,7 @@ namespace QuaveRel
             }
             catch (Exception ex)
             {
-                MessageBox.Show("The following error has occurred:\n\n" + ex.Message.ToString() + "\n\n");
+                MessageBox.Show("The following error has occurred:\n\n" + ex.Message + "\n\n");
                 Close();
             }
         }
@@ -670,7 +670,6 @@ namespace QuaveRel
               try
             {
                 exercicioSelecionado = (sender as Label).Tag.ToString();
-                (sender as Label).Text.ToString();
                 limpa_click_exercicios();
                 (sender as Label).BackColor = Color.Gray;
                 lblRegrasExecucao.Text = regrasExecucao.ContainsKey(exercicioSelecionado) ? regrasExecucao[exercicioSelecionado] : "";

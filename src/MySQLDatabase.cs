@@ -112,7 +112,7 @@ namespace QuaveRel
             int index = 0;
             foreach (KeyValuePair<String, String> val in data)
             {
-                columns += String.Format(" {0},", val.Key.ToString());
+                columns += String.Format(" {0},", val.Key);
                 values += String.Format(" @p{0},", index);
                 parameters.Add(new MySqlParameter("@p" + index, val.Value ?? ""));
                 index++;
@@ -141,7 +141,7 @@ namespace QuaveRel
                 int index = 0;
                 foreach (KeyValuePair<String, String> val in data)
                 {
-                    vals += String.Format(" {0} = @p{1},", val.Key.ToString(), index);
+                    vals += String.Format(" {0} = @p{1},", val.Key, index);
                     parameters.Add(new MySqlParameter("@p" + index, val.Value ?? ""));
                     index++;
                 }
