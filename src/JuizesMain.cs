@@ -432,14 +432,12 @@ namespace QuaveRel
             {
                 MySQLDatabase db = new MySQLDatabase(DBHost, DBUser, DBPass, DBNum);
                 DataTable dt = db.GetDataTable("select * from resultados inner join exercicios on exercicioID=resultadoExercicioID where exercicioNivelID=" + nivel + " and resultadoInscricaoID=" + sqlValor(inscricaoID) + " order by exercicioNumero");
-                Dictionary<string, string> qoes = new Dictionary<string, string>();
-
                 foreach (DataRow row in dt.Rows)
                 {
                     // Only exercise numbers already known for the current level are filled; other
                     // rows are ignored.
-                    if (this.qoes.ContainsKey(row["exercicioNumero"].ToString()))
-                        this.qoes[row["exercicioNumero"].ToString()] = row["resultadoJ" + name[1]].ToString();
+                    if (qoes.ContainsKey(row["exercicioNumero"].ToString()))
+                        qoes[row["exercicioNumero"].ToString()] = row["resultadoJ" + name[1]].ToString();
                 }
                 lblLog.Text = "Leitura dos QOES da BD";
                 update_qoe_lista();

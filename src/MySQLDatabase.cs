@@ -46,7 +46,6 @@ namespace QuaveRel
 
                 dt.Load(_SQLReader);
                 _SQLReader.Close();
-                conn.Close();
 
             }
             catch (Exception ex)
@@ -71,10 +70,7 @@ namespace QuaveRel
                 MySqlCommand _SQLCom = conn.CreateCommand();
                 _SQLCom.CommandText = sql;
 
-                int iRowAffected = _SQLCom.ExecuteNonQuery();
-                conn.Close();
-
-                return iRowAffected;
+                return _SQLCom.ExecuteNonQuery();
             }
             finally
             {
@@ -92,10 +88,7 @@ namespace QuaveRel
                 _SQLCom.CommandText = sql;
                 _SQLCom.Parameters.AddRange(parameters.ToArray());
 
-                int iRowAffected = _SQLCom.ExecuteNonQuery();
-                conn.Close();
-
-                return iRowAffected;
+                return _SQLCom.ExecuteNonQuery();
             }
             finally
             {
@@ -117,11 +110,11 @@ namespace QuaveRel
                 parameters.Add(new MySqlParameter("@p" + index, val.Value ?? ""));
                 index++;
             }
-            String columns_1 = columns.Substring(0, columns.Length - 1);
-            String values_1 = values.Substring(0, values.Length - 1);
+            columns = columns.Substring(0, columns.Length - 1);
+            values = values.Substring(0, values.Length - 1);
             try
             {
-                this.ExecuteNonQuery(String.Format("insert into {0}({1}) values({2});", tableName, columns_1, values_1), parameters);
+                this.ExecuteNonQuery(String.Format("insert into {0}({1}) values({2});", tableName, columns, values), parameters);
             }
             catch (Exception ex)
             {
