@@ -222,9 +222,9 @@ namespace QuaveRel
             {
                 MySQLDatabase db = new MySQLDatabase(DBHost, DBUser, DBPass, DBNum);
                 string query = "select * from criteriosExito inner join exercicios on exercicioID=criteriosExitoExercicioID where exercicioNivelID="+nivel + " order by exercicioNumero";
-                DataTable dtRegras = db.GetDataTable(query);
+                DataTable dtCriterios = db.GetDataTable(query);
                 criteriosExito = new Dictionary<string, string>();
-                foreach (DataRow row in dtRegras.Rows)
+                foreach (DataRow row in dtCriterios.Rows)
                 {
                     if (!criteriosExito.ContainsKey(row["exercicioNumero"].ToString()))
                         criteriosExito[row["exercicioNumero"].ToString()] = "    - " + row["criteriosExitoTexto"].ToString();
@@ -242,9 +242,9 @@ namespace QuaveRel
             {
                 MySQLDatabase db = new MySQLDatabase(DBHost, DBUser, DBPass, DBNum);
                 string query = "select * from criteriosBonificacao inner join exercicios on exercicioID=criteriosBonificacaoExercicioID where exercicioNivelID="+nivel + " order by exercicioNumero";
-                DataTable dtRegras = db.GetDataTable(query);
+                DataTable dtCriterios = db.GetDataTable(query);
                 criteriosBonificacao = new Dictionary<string, string>();
-                foreach (DataRow row in dtRegras.Rows)
+                foreach (DataRow row in dtCriterios.Rows)
                 {
                     if (!criteriosBonificacao.ContainsKey(row["exercicioNumero"].ToString()))
                         criteriosBonificacao[row["exercicioNumero"].ToString()] = "    - " + row["criteriosBonificacaoTexto"].ToString();
@@ -390,27 +390,27 @@ namespace QuaveRel
             if (qoes.ContainsKey("6")) lblQOE6.Text = qoes["6"] == "1" ? "+1" : qoes["6"];
 
             // calcula e atualiza o resultado final
-            int c = 0; int n = 0;
+            int numQoes = 0; int somaQoes = 0;
             foreach (string q in qoes.Values)
             {
                 if (q != "")
                 {
-                    c++;
-                    n+= Convert.ToInt32(q);
+                    numQoes++;
+                    somaQoes += Convert.ToInt32(q);
                 }
             }
             // The mark is only shown once every exercise of the level has a QOE.
-            if (c == numExercicios)
+            if (numQoes == numExercicios)
             {
                 // Mark = 5.0 + sum of QOEs / 10 - sum of penalties / 10, rounded to one decimal.
                 // Example: QOEs summing to 3 with penalties "2" and "1" give 5.0 + 0.3 - 0.3 =
                 // 5.0.
-                if (Math.Round((Convert.ToDecimal(5.0 + ((double)n / 10)) - penalizacoes.Values.Sum(x => Convert.ToDecimal(x)) / 10), 1) == 5) lblMedia.Text = "5.0";
-                else lblMedia.Text = Math.Round((Convert.ToDecimal(5.0 + ((double)n / 10)) - penalizacoes.Values.Sum(x => Convert.ToDecimal(x)) / 10), 1).ToString("0.0");
+                if (Math.Round((Convert.ToDecimal(5.0 + ((double)somaQoes / 10)) - penalizacoes.Values.Sum(x => Convert.ToDecimal(x)) / 10), 1) == 5) lblMedia.Text = "5.0";
+                else lblMedia.Text = Math.Round((Convert.ToDecimal(5.0 + ((double)somaQoes / 10)) - penalizacoes.Values.Sum(x => Convert.ToDecimal(x)) / 10), 1).ToString("0.0");
             }
             // The colour is set on every call, also from a partial sum while the mark is still
             // hidden: 5.0 or more is green, below is red.
-            if (Math.Round((Convert.ToDecimal(5.0 + ((double)n / 10)) - penalizacoes.Values.Sum(x => Convert.ToDecimal(x)) / 10), 1) >= 5)
+            if (Math.Round((Convert.ToDecimal(5.0 + ((double)somaQoes / 10)) - penalizacoes.Values.Sum(x => Convert.ToDecimal(x)) / 10), 1) >= 5)
                 lblMedia.ForeColor = Color.DarkGreen;
             else lblMedia.ForeColor = Color.DarkRed;
 
